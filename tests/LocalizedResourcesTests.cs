@@ -9,6 +9,7 @@ namespace Resources.Tests
     {
         [Theory]
         [InlineData(typeof(LocalizedText))]
+        [InlineData(typeof(LocalizedJavaScript))]
         public void EveryTextPropertyReturnsText(Type resourceClass)
         {
             foreach (PropertyInfo property in resourceClass.GetProperties(BindingFlags.Public | BindingFlags.Static))
